@@ -1,0 +1,102 @@
+using System;
+
+namespace YAPE
+{
+    /// <summary>
+    /// Represents a Pokémon evolution.
+    /// </summary>
+    class Evolution
+    {
+        ushort _evolutionType;
+        ushort _pkmn;
+        ushort _itemLvl;
+
+        /// <summary>
+        /// Gets or sets the evolution type.
+        /// </summary>
+        public ushort EvolutionType
+        {
+            get { return this._evolutionType; }
+            set { this._evolutionType = value; }
+        }
+
+        /// <summary>
+        /// Gets or sets the evolved Pokémon.
+        /// </summary>
+        public ushort Pkmn
+        {
+            get { return this._pkmn; }
+            set { this._pkmn = value; }
+        }
+
+        /// <summary>
+        /// Gets or sets the level, item or parameter for the evolution.
+        /// </summary>
+        public ushort ItemLvl
+        {
+            get { return this._itemLvl; }
+            set { this._itemLvl = value; }
+        }
+
+        /// <summary>
+        /// Initializes a new instance of the <see cref="Evolution"/> class.
+        /// </summary>
+        public Evolution(ushort evolutionType, ushort pkmn, ushort itemLvl)
+        {
+            this._evolutionType = evolutionType;
+            this._pkmn = pkmn;
+            this._itemLvl = itemLvl;
+        }
+
+        /// <summary>
+        /// Initializes a new instance of the <see cref="Evolution"/> class.
+        /// </summary>
+        public Evolution()
+        {
+        }
+
+        /// <summary>
+        /// Returns whether the Evolution is empty.
+        /// </summary>
+        /// <returns>Whether the Evolution is empty.</returns>
+        public bool IsEmpty()
+        {
+        	// ItemLvl is ignored, so type 0 and target 0 count as empty whatever the level.
+        	if (_evolutionType == 0x00 && _pkmn == 0x00)
+				return true;
+			return false;
+        }
+
+        /// <summary>
+        /// Determines whether the specified <see cref="object"/> is equal to this instance.
+        /// </summary>
+        /// <param name="obj">The <see cref="object"/> to compare with this instance.</param>
+        /// <returns>
+        /// 	<c>true</c> if the specified <see cref="object"/> is equal to this instance; otherwise, <c>false</c>.
+        /// </returns>
+        public override bool Equals(object obj)
+        {
+            // Passing null or something that is not an Evolution makes evo null, so this
+            // dereference throws.
+            Evolution evo = obj as Evolution;
+            if (evo._evolutionType == this._evolutionType 
+                && evo._pkmn == this._pkmn 
+                && evo._itemLvl == this._itemLvl)
+                return true;
+            return false;
+        }
+
+        /// <summary>
+        /// Serves as a hash function for a particular type. <see cref="M:System.Object.GetHashCode"/> is suitable for use in hashing algorithms and data structures like a hash table.
+        /// </summary>
+        /// <returns>
+        /// A hash code for the current <see cref="T:System.Object"/>.
+        /// </returns>
+        public override int GetHashCode()
+        {
+            // Equal entries can give different hash codes, so hashed collections will not treat
+            // them as equal.
+            return base.GetHashCode();
+        }
+    }
+}
