@@ -338,6 +338,183 @@ namespace YAPE
 			}
 		}
 
+		private void LoadMainStats(int index)
+		{
+			PokemonStats stats = this.pkmnROM.PkmnStats[index];
+			this.HPStatVal.NumValue = stats.Hp;
+			this.ATKStatVal.NumValue = stats.Atk;
+			this.DEFStatVal.NumValue = stats.Def;
+			this.SPDStatVal.NumValue = stats.Spd;
+			this.SPATKStatVal.NumValue = stats.SPAtk;
+			this.SPDEFStatVal.NumValue = stats.SPDef;
+			// The EV lists hold the values 0 to 3, so an EV is its item index.
+			this.HPEVVal.SelectedIndex = stats.HpEV;
+			this.ATKEVVal.SelectedIndex = stats.AtkEV;
+			this.DEFEVVal.SelectedIndex = stats.DefEV;
+			this.SPDEVVal.SelectedIndex = stats.SpdEV;
+			this.SPATKEVVal.SelectedIndex = stats.SPAtkEV;
+			this.SPDEFEVVal.SelectedIndex = stats.SPDefEV;
+			this.Type1Val.SetSelectedNumValue(stats.Type1);
+			this.Type2Val.SetSelectedNumValue(stats.Type2);
+			this.Ability1Val.SelectedIndex = stats.Ability1;
+			this.Ability2Val.SelectedIndex = stats.Ability2;
+			this.CatchRateVal.NumValue = stats.CatchRate;
+			this.EscapeRateVal.NumValue = stats.EscapeRate;
+			this.LvlRateVal.SetSelectedNumValue(stats.LvlRate);
+			this.BaseExpVal.NumValue = stats.BaseEXP;
+		}
+
+		private void SetMainStats(int index)
+		{
+			// While _valSetLock is set, control values are not written back to the ROM data.
+			if (_valSetLock)
+			{
+				return;
+			}
+
+			PokemonStats stats = this.pkmnROM.PkmnStats[index];
+			stats.Hp = (byte) this.HPStatVal.NumValue;
+			stats.Atk = (byte) this.ATKStatVal.NumValue;
+			stats.Def = (byte) this.DEFStatVal.NumValue;
+			stats.Spd = (byte) this.SPDStatVal.NumValue;
+			stats.SPAtk = (byte) this.SPATKStatVal.NumValue;
+			stats.SPDef = (byte) this.SPDEFStatVal.NumValue;
+			stats.HpEV = (byte) this.HPEVVal.SelectedIndex;
+			stats.AtkEV = (byte) this.ATKEVVal.SelectedIndex;
+			stats.DefEV = (byte) this.DEFEVVal.SelectedIndex;
+			stats.SpdEV = (byte) this.SPDEVVal.SelectedIndex;
+			stats.SPAtkEV = (byte) this.SPATKEVVal.SelectedIndex;
+			stats.SPDefEV = (byte) this.SPDEFEVVal.SelectedIndex;
+			stats.Type1 = (byte) this.Type1Val.GetSelectedNumValue();
+			stats.Type2 = (byte) this.Type2Val.GetSelectedNumValue();
+			// With no ability selected (-1), the stored ability is left unchanged.
+			if (this.Ability1Val.SelectedIndex >= 0)
+			{
+				stats.Ability1 = (byte) this.Ability1Val.SelectedIndex;
+			}
+			if (this.Ability2Val.SelectedIndex >= 0)
+			{
+				stats.Ability2 = (byte) this.Ability2Val.SelectedIndex;
+			}
+			stats.CatchRate = (byte) this.CatchRateVal.NumValue;
+			stats.EscapeRate = (byte) this.EscapeRateVal.NumValue;
+			stats.LvlRate = (byte) this.LvlRateVal.GetSelectedNumValue();
+			stats.BaseEXP = (byte) this.BaseExpVal.NumValue;
+		}
+
+		private void UpdateStatTotal()
+		{
+			this.StatTotalVal.Text = (HPStatVal.NumValue + ATKStatVal.NumValue + DEFStatVal.NumValue
+				+ SPDStatVal.NumValue + SPATKStatVal.NumValue + SPDEFStatVal.NumValue).ToString();
+		}
+
+		private void UpdateEVTotal()
+		{
+			int total = 0;
+			foreach (ComboBox ev in new ComboBox[] { HPEVVal, ATKEVVal, DEFEVVal, SPDEVVal, SPATKEVVal, SPDEFEVVal })
+			{
+				total += Math.Max(ev.SelectedIndex, 0);
+			}
+			this.EVTotalVal.Text = total.ToString();
+		}
+
+		/// <summary>
+		/// Shows the Pokédex entry of the creature's national number; creatures with no entry
+		/// disable the tab.
+		/// </summary>
+		private void LoadDexData(int index)
+		{
+			DexTab.Enabled = HasDexEntry(index);
+			if (!HasDexEntry(index))
+			{
+				return;
+			}
+			int dexNum = this.pkmnROM.DexNumbers[index];
+			DexData dex = this.pkmnROM.MainDexData[dexNum];
+			DexTextEntry entry = this.pkmnROM.MainDexText.GetEntry(dexNum);
+			this.DexTypeVal.Text = dex.DexType;
+			this.DexHeightVal.NumValue = dex.Height;
+			this.DexWeightVal.NumValue = dex.Weight;
+			this.DexPSizeVal.NumValue = dex.PkmnScale;
+			this.DexPOffsetVal.NumValue = dex.PkmnOffset;
+			this.DexTSizeVal.NumValue = dex.TrainerScale;
+			this.DexTOffsetVal.NumValue = dex.TrainerOffset;
+			// The limits are lifted while the boxes are filled; SetMaxDexText sets them again.
+			this.DexPage1Val.MaxLength = int.MaxValue;
+			this.DexPage2Val.MaxLength = int.MaxValue;
+			this.DexPage1Val.Text = entry.Page1;
+			this.DexPage2Val.Text = entry.Page2;
+		}
+
+		private void SaveDexData(int index)
+		{
+			// While _valSetLock is set, control values are not written back to the ROM data.
+			if (_valSetLock || !HasDexEntry(index))
+			{
+				return;
+			}
+
+			DexData dex = this.pkmnROM.MainDexData[this.pkmnROM.DexNumbers[index]];
+			dex.DexType = this.DexTypeVal.Text;
+			dex.Height = (ushort) this.DexHeightVal.NumValue;
+			dex.Weight = (ushort) this.DexWeightVal.NumValue;
+			dex.PkmnScale = (ushort) this.DexPSizeVal.NumValue;
+			dex.PkmnOffset = (short) this.DexPOffsetVal.NumValue;
+			dex.TrainerScale = (ushort) this.DexTSizeVal.NumValue;
+			dex.TrainerOffset = (short) this.DexTOffsetVal.NumValue;
+		}
+
+		/// <summary>
+		/// Whether the creature's national number has a Pokédex entry (the old Unown placeholders
+		/// have none).
+		/// </summary>
+		private bool HasDexEntry(int index)
+		{
+			return this.pkmnROM.DexNumbers[index] < this.pkmnROM.MainDexData.Count;
+		}
+
+		/// <summary>
+		/// Shows the page lengths and the used and available text, and limits each page so that
+		/// the whole text stays within the room of the original texts.
+		/// </summary>
+		private void SetMaxDexText()
+		{
+			int index = (int) (GameNumVal.NumValue - 1);
+			if (!HasDexEntry(index))
+			{
+				return;
+			}
+			DexTextEntry entry = this.pkmnROM.MainDexText.GetEntry(this.pkmnROM.DexNumbers[index]);
+			int available = this.pkmnROM.MainDexText.AvailableText;
+			this.DexTextP1Val.Text = entry.Page1.Length.ToString();
+			this.DexTextP2Val.Text = entry.Page2.Length.ToString();
+			this.TotalDexText.Text = this.pkmnROM.MainDexText.TotalText.ToString();
+			this.AvailableDexText.Text = available.ToString();
+			this.DexPage1Val.MaxLength = entry.Page1.Length + Math.Max(available, 0);
+			this.DexPage2Val.MaxLength = entry.Page2.Length + Math.Max(available, 0);
+		}
+
+		/// <summary>
+		/// Stores a typed Pokédex page; nothing while no ROM is loaded or the boxes are being filled.
+		/// </summary>
+		private void DexTextChanged(int index, int page)
+		{
+			if (pkmnROM == null || !pkmnROM.Loaded || _valSetLock || _selectionChangeLock || index < 0 || !HasDexEntry(index))
+			{
+				return;
+			}
+			DexTextEntry entry = this.pkmnROM.MainDexText.GetEntry(this.pkmnROM.DexNumbers[index]);
+			if (page == 1)
+			{
+				entry.Page1 = this.DexPage1Val.Text;
+			}
+			else
+			{
+				entry.Page2 = this.DexPage2Val.Text;
+			}
+			SetMaxDexText();
+		}
+
 		/// <summary>
 		/// Clean up any resources being used.
 		/// </summary>

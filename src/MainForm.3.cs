@@ -115,7 +115,14 @@ namespace YAPE
                 // The fields on screen are stored into the ROM before writing, or the last edits
                 // would not reach the file.
                 SetPokemonData((int)(GameNumVal.NumValue - 1));
-                pkmnROM.WriteToFile(OpenFilePath);
+                try
+                {
+                    pkmnROM.WriteToFile(OpenFilePath);
+                }
+                catch (RomIOException r)
+                {
+                    MessageBox.Show(this, StringResources.GetROMErrMsg(r, true), StringResources.ROMErrors.ROMErrMsgTitle);
+                }
             }                
         }
 

@@ -926,6 +926,7 @@ namespace YAPE
             this.BaseHappinessStdVal.Name = "BaseHappinessStdVal";
             this.BaseHappinessStdVal.Size = new System.Drawing.Size(151, 21);
             this.BaseHappinessStdVal.TabIndex = 2;
+            this.BaseHappinessStdVal.SelectedIndexChanged += new System.EventHandler(this.BaseHappinessStdVal_SelectedIndexChanged);
             // 
             // BaseHappinessCstVal
             // 
@@ -990,6 +991,7 @@ namespace YAPE
             this.EggHatchSpdStdVal.Name = "EggHatchSpdStdVal";
             this.EggHatchSpdStdVal.Size = new System.Drawing.Size(151, 21);
             this.EggHatchSpdStdVal.TabIndex = 2;
+            this.EggHatchSpdStdVal.SelectedIndexChanged += new System.EventHandler(this.EggHatchSpdStdVal_SelectedIndexChanged);
             // 
             // EggHatchSpdCstVal
             // 

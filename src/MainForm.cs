@@ -407,7 +407,7 @@ namespace YAPE
 				string m = pkmnROM.AttackNames[(int)pkmnROM.TMData[50 + i]];
 				HMCompatListBox.Items.Add((i + 1).ToString("D1") + " - " + m);
 			}
-			if (pkmnROM.PDexFormat == YAPE.PkmnROM.PokedexFormat.FOUR_LINE)
+			if (pkmnROM.PDexFormat == DexFormat.FRLG)
 			{
 				DexPage2Val.Enabled = false;
 			}
@@ -612,7 +612,7 @@ namespace YAPE
 				this.Text = StringResources.StringConstants.ProgramNameShort + " - "
 					+ pkmnROM.Name + " - " + CompressFileName(OpenFilePath, 50);
 				AddRecentFile(filename);
-				cfgData.LastPath = filename.Substring(0, filename.LastIndexOf('\\'));
+				cfgData.LastPath = filename.Substring(0, Math.Max(filename.LastIndexOfAny(new char[] { '\\', '/' }), 0));
 				EnableControls();
 				return true;
 			}
