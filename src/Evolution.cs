@@ -98,5 +98,28 @@ namespace YAPE
             // them as equal.
             return base.GetHashCode();
         }
+
+        /// <summary>
+        /// The evolution type ids as the games store them in <see cref="EvolutionType"/>.
+        /// </summary>
+        public static class EvoTypes
+        {
+            public const ushort None = 0;
+            public const ushort Happiness = 1;
+            public const ushort HappinessDay = 2;
+            public const ushort HappinessNight = 3;
+            public const ushort Level = 4;
+            public const ushort Trade = 5;
+            public const ushort TradeItem = 6;
+            public const ushort Item = 7;
+            public const ushort LevelHighAtk = 8;
+            public const ushort LevelMidAtk = 9;
+            public const ushort LevelLowAtk = 10;
+            public const ushort HighPersonality = 11;
+            public const ushort LowPersonality = 12;
+            public const ushort LevelPlus = 13;
+            public const ushort NewPkmn = 14;
+            public const ushort Beauty = 15;
+        }
     }
 }
