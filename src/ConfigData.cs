@@ -12,8 +12,8 @@ namespace YAPE
 	public class ConfigData
 	{
 		public const int MaxFileHistory = 10;
-		private static readonly string LangsFile = "data\\common\\lang.ini";
-		private static readonly string ConfigFile = "data\\yape.cfg";
+		private static readonly string LangsFile = "data/common/lang.ini";
+		private static readonly string ConfigFile = "data/yape.cfg";
 
 		private Dictionary<string, Language> _langList;
 		public Dictionary<string, Language> LangList

@@ -12,7 +12,7 @@ namespace YAPE
 	/// </summary>
 	internal static class ConfigUtil
 	{
-		private static readonly string ROMDataFile = "data\\common\\roms.ini";
+		private static readonly string ROMDataFile = "data/common/roms.ini";
 
 		/// <summary>
 		/// Calls onValue(section, key, value) for every key-value line of the file; a missing file

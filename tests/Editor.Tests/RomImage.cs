@@ -31,25 +31,12 @@ namespace Editor.Tests
             {
                 if (_data == null)
                 {
-                    MirrorDataFiles();
                     ConfigData cfg = new ConfigData();
                     cfg.LoadLangs();
                     _data = ConfigUtil.LoadROMData(cfg);
                 }
                 return _data;
             }
-        }
-
-        /// <summary>
-        /// Mono 6 ignores MONO_IOMAP, so off Windows the program's "data\\..." paths name files whose
-        /// names hold backslashes: copies each file under data/ to such a name in the current folder.
-        /// </summary>
-        public static void MirrorDataFiles()
-        {
-            if (Path.DirectorySeparatorChar == '\\' || !Directory.Exists("data"))
-                return;
-            foreach (string f in Directory.GetFiles("data", "*", SearchOption.AllDirectories))
-                File.Copy(f, f.Replace('/', '\\'), true);
         }
 
         /// <summary>A field of the game's table, or of ALL when the game leaves it unset.</summary>
