@@ -341,6 +341,7 @@ namespace YAPE
 		{
 			_valSetLock = true;
 			LoadPokemonData(0);
+			prevPkmnIndex = 0;
 			_valSetLock = false;
 			MainTabControl.Enabled = true;
 			PkmnNameVal.Enabled = true;
