@@ -23,6 +23,9 @@ namespace YAPE
             foreach (Evolution evo in evos.GetEvolutions())
                 EvolutionsListBox.Items.Add(BuildEvoText(evo));
             EvolutionsCountVal.Text = evos.Count.ToString();
+            // A choice made in the tree itself keeps the tree as it is.
+            if (_evoTreeSelectLock)
+                return;
 
             // Walks back to the first form; the set stops the walk on a cycle.
             HashSet<int> visited = new HashSet<int> { index };

@@ -24,6 +24,16 @@ namespace Editor.Tests
 
         private static ROMData _data;
 
+        /// <summary>Where the images go; emptied once a run.</summary>
+        private static readonly string Folder = Path.Combine(Path.GetTempPath(), "editor-tests");
+
+        static RomImage()
+        {
+            if (Directory.Exists(Folder))
+                Directory.Delete(Folder, true);
+            Directory.CreateDirectory(Folder);
+        }
+
         /// <summary>The games' table and character map, read once with the program's own reader.</summary>
         public static ROMData Data
         {
@@ -149,7 +159,7 @@ namespace Editor.Tests
                 }
                 Put16(rom, at + size - 10, 256, e % 16 - 8, 256, 0);
             }
-            string path = Path.GetTempFileName();
+            string path = Path.Combine(Folder, Guid.NewGuid() + ".gba");
             File.WriteAllBytes(path, rom);
             return path;
         }

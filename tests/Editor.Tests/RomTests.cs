@@ -88,7 +88,7 @@ namespace Editor.Tests
                         rom[RomImage.Val("BPRE", "PkmnStatsOffset") + 28 * 5 + 6] = 18;
                         expected = string.Format(StringResources.ROMErrors.FormatError, StringResources.ROMErrors.BaseStats);
                     }
-                    bad = Path.GetTempFileName();
+                    bad = path + ".bad";
                     File.WriteAllBytes(bad, rom);
                 }
                 bool opened = true;
