@@ -439,6 +439,12 @@ namespace YAPE
 			this.DexPOffsetVal.NumValue = dex.PkmnOffset;
 			this.DexTSizeVal.NumValue = dex.TrainerScale;
 			this.DexTOffsetVal.NumValue = dex.TrainerOffset;
+			// A value equal to the one already in a box raises no TextChanged, so the converted
+			// values are shown here as well.
+			DexHeightVal_TextChanged(this, EventArgs.Empty);
+			DexWeightVal_TextChanged(this, EventArgs.Empty);
+			DexPSizeVal_TextChanged(this, EventArgs.Empty);
+			DexTSizeVal_TextChanged(this, EventArgs.Empty);
 			// The limits are lifted while the boxes are filled; SetMaxDexText sets them again.
 			this.DexPage1Val.MaxLength = int.MaxValue;
 			this.DexPage2Val.MaxLength = int.MaxValue;

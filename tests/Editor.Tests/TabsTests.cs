@@ -205,6 +205,8 @@ namespace Editor.Tests
             {
                 d.Open(path);
                 Tab(d, "DexTab");
+                // The first creature's values already show, though they equal the boxes' defaults.
+                Assert.Equal("1.000x", Text(d, "DexPScaleVal"));
                 Put(d, "PkmnSelectVal", 5);
                 Put(d, "DexTypeVal", "Flame");
                 Put(d, "DexHeightVal", 17);
