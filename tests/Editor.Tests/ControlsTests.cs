@@ -65,7 +65,7 @@ namespace Editor.Tests
                 TabsTests.Put(d, "EggHatchSpdStdVal", 40);
                 d.Click("SaveRomMenuItem");
             }
-            PokemonStats s = TabsTests.Reopen(path).PkmnStats[5];
+            PokemonStats s = RomImage.Load(path).PkmnStats[5];
             Assert.Equal(new[] { 100, 40 }, new int[] { s.BaseHappiness, s.HatchRate });
         }
     }

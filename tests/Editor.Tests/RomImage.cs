@@ -49,6 +49,15 @@ namespace Editor.Tests
             }
         }
 
+        /// <summary>Opens a ROM file with the shipped table, as the program does.</summary>
+        public static PkmnROM Load(string path)
+        {
+            PkmnROM.SetROMData(Data);
+            PkmnROM rom = new PkmnROM(true);
+            rom.LoadFromFile(path);
+            return rom;
+        }
+
         /// <summary>A field of the game's table, or of ALL when the game leaves it unset.</summary>
         public static int Val(string romCode, string field)
         {

@@ -10,14 +10,6 @@ namespace Editor.Tests
     /// <summary>Open, save and close a ROM: the form's File menu and the ROM model behind it.</summary>
     public class RomTests
     {
-        private static PkmnROM Load(string path)
-        {
-            PkmnROM.SetROMData(RomImage.Data);
-            PkmnROM rom = new PkmnROM(true);
-            rom.LoadFromFile(path);
-            return rom;
-        }
-
         private static int FirstDiff(byte[] a, byte[] b)
         {
             for (int i = 0; i < a.Length; i++)
@@ -119,7 +111,7 @@ namespace Editor.Tests
         {
             string path = RomImage.Write("BPRE");
             byte[] original = File.ReadAllBytes(path);
-            PkmnROM rom = Load(path);
+            PkmnROM rom = RomImage.Load(path);
             // Unedited, every table lands where it was read from.
             rom.WriteToFile(path);
             Assert.Equal(-1, FirstDiff(original, File.ReadAllBytes(path)));
@@ -135,7 +127,7 @@ namespace Editor.Tests
             rom.MainDexText.GetEntry(7).Page1 = "New text.";
             rom.WriteToFile(path);
 
-            PkmnROM again = Load(path);
+            PkmnROM again = RomImage.Load(path);
             Assert.Equal(250, again.PkmnStats[5].Hp);
             Assert.Equal(17, again.PkmnStats[5].Type1);
             Assert.Equal(RomImage.Stats(6, 1)[0], again.PkmnStats[6].Hp);
@@ -175,14 +167,14 @@ namespace Editor.Tests
         public void GrownDexPageMovesLaterTextsIntact(string code)
         {
             string path = RomImage.Write(code);
-            PkmnROM rom = Load(path);
+            PkmnROM rom = RomImage.Load(path);
             int grown = 3, growth = 5;
             int[] first = rom.MainDexData.Select(x => x.FirstOffset).ToArray();
             int[] second = rom.MainDexData.Select(x => x.SecondOffset).ToArray();
             rom.MainDexText.GetEntry(grown).Page1 += "ABCDE";
             rom.WriteToFile(path);
 
-            PkmnROM again = Load(path);
+            PkmnROM again = RomImage.Load(path);
             Assert.Equal(RomImage.DexPage1(grown) + "ABCDE", again.MainDexText.GetEntry(grown).Page1);
             int hasSecond = code == "BPEE" ? 0 : 1;
             Assert.Equal(second[grown] + growth * hasSecond, again.MainDexData[grown].SecondOffset);

@@ -9,14 +9,6 @@ namespace Editor.Tests
     /// <summary>The stats, moves, TM/HM and Pokédex tabs, used as a user does, saved and opened again.</summary>
     public class TabsTests
     {
-        internal static PkmnROM Reopen(string path)
-        {
-            PkmnROM.SetROMData(RomImage.Data);
-            PkmnROM rom = new PkmnROM(true);
-            rom.LoadFromFile(path);
-            return rom;
-        }
-
         /// <summary>Chooses a list item (by number in a mapped list), checks a radio button or types a field.</summary>
         internal static void Put(FormDriver d, string name, object v)
         {
@@ -80,7 +72,7 @@ namespace Editor.Tests
                 Assert.Equal("Ivy", d.Get<ComboBox>("EvolutionPkmnVal").Items[1]);
                 d.Click("SaveRomMenuItem");
             }
-            Assert.Equal("Ivy", Reopen(path).PkmnNames[1]);
+            Assert.Equal("Ivy", RomImage.Load(path).PkmnNames[1]);
         }
 
         [Fact]
@@ -112,7 +104,7 @@ namespace Editor.Tests
                 Put(d, left ? "FaceLeftVal" : "FaceRightVal", 0);
                 d.Click("SaveRomMenuItem");
             }
-            PokemonStats s = Reopen(path).PkmnStats[3];
+            PokemonStats s = RomImage.Load(path).PkmnStats[3];
             Assert.Equal(new[] { 100, 101, 102, 103, 104, 105, 1, 2, 3, 0, 1, 2, 10, 11, 5, 6, 30, 31, 45, 60, 5, 200, 191, 33, 123, 14, 2, 9 },
                 new int[] { s.Hp, s.Atk, s.Def, s.Spd, s.SPAtk, s.SPDef, s.HpEV, s.AtkEV, s.DefEV, s.SpdEV, s.SPAtkEV, s.SPDefEV, s.Type1, s.Type2,
                     s.Ability1, s.Ability2, s.Item1, s.Item2, s.CatchRate, s.EscapeRate, s.LvlRate, s.BaseEXP,
@@ -145,7 +137,7 @@ namespace Editor.Tests
                 Assert.Equal(total - 2 + "/" + (free + 2), Text(d, "TotalMovesVal") + "/" + Text(d, "AvailableMovesVal"));
                 d.Click("SaveRomMenuItem");
             }
-            PkmnROM rom = Reopen(path);
+            PkmnROM rom = RomImage.Load(path);
             Assert.Equal(new[] { 5 << 9 | 7, 21 << 9 | 103, 50 << 9 | 200 }, rom.LearnedMovesList.GetMoves(2).Select(m => (int)m.ToWord()));
             Assert.Equal(new[] { 1 << 9 | 6 }, rom.LearnedMovesList.GetMoves(5).Select(m => (int)m.ToWord()));
         }
@@ -190,7 +182,7 @@ namespace Editor.Tests
                 step(() => CheckItem(d, "HMCompatListBox", 2), "UsableHMsVal", "1");
                 d.Click("SaveRomMenuItem");
             }
-            PkmnROM rom = Reopen(path);
+            PkmnROM rom = RomImage.Load(path);
             for (int k = 1; k <= 50; k++)
                 Assert.Equal(new[] { k == 4, true }, new[] { rom.TMCompatList[4].GetTMStatus(k), rom.TMCompatList[6].GetTMStatus(k) });
             for (int k = 1; k <= 8; k++)
@@ -219,7 +211,7 @@ namespace Editor.Tests
                     new[] { "DexHeightMVal", "DexHeightFtVal", "DexWeightKgVal", "DexWeightLbsVal", "DexPScaleVal", "DexTScaleVal" }.Select(f => Text(d, f)));
                 d.Click("SaveRomMenuItem");
             }
-            DexData dex = Reopen(path).MainDexData[6];
+            DexData dex = RomImage.Load(path).MainDexData[6];
             Assert.Equal("Flame", dex.DexType);
             Assert.Equal(new[] { 17, 905, 512, -5, 384, 7 },
                 new int[] { dex.Height, dex.Weight, dex.PkmnScale, dex.PkmnOffset, dex.TrainerScale, dex.TrainerOffset });
@@ -245,7 +237,7 @@ namespace Editor.Tests
                 Assert.Equal(text.Length + free, d.Get<RichTextBox>("DexPage" + page + "Val").MaxLength);
                 d.Click("SaveRomMenuItem");
             }
-            DexTextEntry entry = Reopen(path).MainDexText.GetEntry(6);
+            DexTextEntry entry = RomImage.Load(path).MainDexText.GetEntry(6);
             Assert.Equal(text, page == 1 ? entry.Page1 : entry.Page2);
         }
     }
