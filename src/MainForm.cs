@@ -408,7 +408,7 @@ namespace YAPE
 				string m = pkmnROM.AttackNames[(int)pkmnROM.TMData[50 + i]];
 				HMCompatListBox.Items.Add((i + 1).ToString("D1") + " - " + m);
 			}
-			if (pkmnROM.PDexFormat == DexFormat.FRLG)
+			if (pkmnROM.PDexFormat != DexFormat.RSE)
 			{
 				DexPage2Val.Enabled = false;
 			}

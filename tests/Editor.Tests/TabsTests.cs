@@ -220,13 +220,14 @@ namespace Editor.Tests
         [Theory]
         [InlineData("BPRE", 1)]
         [InlineData("AXVE", 2)]
+        [InlineData("BPEE", 1)]
         public void DexText_PageEdit_CountersAndLimitFollowAndIsSaved(string code, int page)
         {
             string path = RomImage.Write(code), text = "A new entry text.";
             using (var d = new FormDriver())
             {
                 d.Open(path);
-                Assert.Equal(code != "BPRE", d.Get<Control>("DexPage2Val").Enabled);
+                Assert.Equal(code == "AXVE", d.Get<Control>("DexPage2Val").Enabled);
                 Tab(d, "DexTab");
                 Put(d, "PkmnSelectVal", 5);
                 int total = int.Parse(Text(d, "TotalDexText")) + text.Length - (page == 1 ? RomImage.DexPage1(6) : RomImage.DexPage2(6)).Length;
