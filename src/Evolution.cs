@@ -76,10 +76,10 @@ namespace YAPE
         /// </returns>
         public override bool Equals(object obj)
         {
-            // Passing null or something that is not an Evolution makes evo null, so this
-            // dereference throws.
+            // null or something that is not an Evolution is never equal.
             Evolution evo = obj as Evolution;
-            if (evo._evolutionType == this._evolutionType 
+            if (evo != null
+                && evo._evolutionType == this._evolutionType 
                 && evo._pkmn == this._pkmn 
                 && evo._itemLvl == this._itemLvl)
                 return true;
@@ -94,9 +94,8 @@ namespace YAPE
         /// </returns>
         public override int GetHashCode()
         {
-            // Equal entries can give different hash codes, so hashed collections will not treat
-            // them as equal.
-            return base.GetHashCode();
+            // Built from the fields that Equals compares, so equal entries give the same code.
+            return (this._evolutionType << 16) ^ (this._pkmn << 8) ^ this._itemLvl;
         }
 
         /// <summary>

@@ -275,7 +275,7 @@ namespace YAPE
                 evo.Pkmn = ConversionUtil.BuildUInt16FromBytes(data[offset + i + 4], data[offset + i + 5]);
                 // A slot whose target equals its own one-based slot number is skipped, so slot 0
                 // pointing at 1 or slot 1 pointing at 2 is never added.
-                if (evo.Pkmn != i + 1)
+                if (evo.Pkmn != i / 8 + 1)
                 {
                     try
                     {

@@ -675,8 +675,8 @@ namespace YAPE
         /// <param name="e">The <see cref="System.EventArgs"/> instance containing the event data.</param>
         private void AboutMenuItem_Click(object sender, EventArgs e)
         {
-            AboutBox box = new AboutBox();
-            box.ShowDialog(this);
+            using (AboutBox box = new AboutBox())
+                box.ShowDialog(this);
         }
 
         /// <summary>

@@ -474,6 +474,12 @@ namespace YAPE
 		private void BuildLanguageSelection()
 		{
 			LanguageMenu.DropDownItems.Clear();
+			if (!cfgData.LangList.ContainsKey(cfgData.SelectedLang)
+				&& cfgData.LangList.ContainsKey("EN-US"))
+			{
+				//selected lang option doesn't exist, and english is a default option
+				ChangeLanguage("EN-US");
+			}
 			foreach (string key in cfgData.LangList.Keys)
 			{
 				//the "ALL" option is not shown in the language menu
@@ -491,12 +497,6 @@ namespace YAPE
 					{
 						t.Checked = false;
 					}
-				}
-				if (!cfgData.LangList.ContainsKey(cfgData.SelectedLang)
-					&& cfgData.LangList.ContainsKey("EN-US"))
-				{
-					//selected lang option doesn't exist, and english is a default option
-					ChangeLanguage("EN-US");
 				}
 			}
 		}
@@ -580,6 +580,10 @@ namespace YAPE
 		/// <param name="newKey"></param>
 		private void ChangeLanguage(string newKey)
 		{
+			if ((pkmnROM != null) && (pkmnROM.Loaded))
+			{
+				SetPokemonData((int)GameNumVal.NumValue-1);
+			}
 			cfgData.SelectedLang = newKey;
 			ConfigUtil.LoadStrings(cfgData);
 			LoadStringResources();

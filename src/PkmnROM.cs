@@ -1575,7 +1575,7 @@ namespace YAPE
                 }
                 catch (Exception)
                 {
-                    break;
+                    return false;
                 }
             }
             return true;
@@ -1674,6 +1674,7 @@ namespace YAPE
             {
                 stream.Close();
                 _fileLock = false;
+                throw new RomIOException(ROMErr.WriteError, ErrCategory.DexData);
             }
             try
             {
@@ -1684,6 +1685,7 @@ namespace YAPE
             {
                 stream.Close();
                 _fileLock = false;                
+                throw new RomIOException(ROMErr.WriteError, ErrCategory.DexData);
             }
             stream.Close();
             _fileLock = false;

@@ -130,11 +130,12 @@ namespace Editor.Tests
             string path = RomImage.Write("BPRE");
             using (FormDriver d = Start(path))
             {
-                Assert.Null(Add(d, 6, 2, 21));
+                // The second slot's target, species 9, is one more than that slot's byte offset.
+                Assert.Null(Add(d, 6, 8, 21));
                 d.Click("SaveRomMenuItem");
             }
             using (FormDriver d = Start(path))
-                Assert.Equal(new[] { "Ivysaur at level 16.", "Venusaur when traded with Item21." }, Lines(d));
+                Assert.Equal(new[] { "Ivysaur at level 16.", "Mon8 when traded with Item21." }, Lines(d));
         }
 
         /// <summary>Creature 0 evolves by level (type 4) to Ivysaur at 16.</summary>

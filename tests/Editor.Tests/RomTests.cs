@@ -139,6 +139,7 @@ namespace Editor.Tests
             Assert.Equal(!tm, again.TMCompatList[4].GetTMStatus(1));
             Evolution evo = again.EvolutionsList[2].GetEvolution(0);
             Assert.Equal(new ushort[] { 4, 5, 40 }, new[] { evo.EvolutionType, evo.Pkmn, evo.ItemLvl });
+            Assert.False(evo.Equals(null));
             Assert.Equal(2, again.EvolutionsList[0].GetEvolution(0).Pkmn);
             Assert.Equal(999, again.MainDexData[7].Height);
             Assert.Equal("New text.", again.MainDexText.GetEntry(7).Page1);
