@@ -24,8 +24,8 @@ namespace Editor.Tests
 
         private static ROMData _data;
 
-        /// <summary>Where the images go; emptied once a run.</summary>
-        private static readonly string Folder = Path.Combine(Path.GetTempPath(), "editor-tests");
+        /// <summary>Where the images go: beside the tests, so that two checkouts' runs never share it; emptied once a run.</summary>
+        private static readonly string Folder = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "editor-tests");
 
         static RomImage()
         {
