@@ -150,7 +150,7 @@ namespace YAPE
                 new NumericTextBox.NumericTextBox();
             this.NameSelectLbl =
                 new System.Windows.Forms.Label();
-            this.DexlNumLbl =
+            this.DexNumLbl =
                 new System.Windows.Forms.Label();
             this.GameNumLbl =
                 new System.Windows.Forms.Label();
@@ -537,7 +537,7 @@ namespace YAPE
             this.CloseRomMenuItem.Name = "CloseRomMenuItem";
             this.CloseRomMenuItem.Size = new System.Drawing.Size(140, 22);
             this.CloseRomMenuItem.Text = "&Close";
-            this.CloseRomMenuItem.Click += new System.EventHandler(this.closeROMToolStripMenuItem_Click);
+            this.CloseRomMenuItem.Click += new System.EventHandler(this.CloseRomMenuItem_Click);
             // 
             // toolStripSeparator3
             // 
@@ -1161,7 +1161,7 @@ namespace YAPE
             this.PkmnSelectGroup.Controls.Add(this.DexNumVal);
             this.PkmnSelectGroup.Controls.Add(this.GameNumVal);
             this.PkmnSelectGroup.Controls.Add(this.NameSelectLbl);
-            this.PkmnSelectGroup.Controls.Add(this.DexlNumLbl);
+            this.PkmnSelectGroup.Controls.Add(this.DexNumLbl);
             this.PkmnSelectGroup.Controls.Add(this.GameNumLbl);
             this.PkmnSelectGroup.Controls.Add(this.HoennNumVal);
             this.PkmnSelectGroup.Controls.Add(this.HoennNumLbl);
@@ -1242,14 +1242,14 @@ namespace YAPE
             this.NameSelectLbl.TabIndex = 73;
             this.NameSelectLbl.Text = "Name";
             // 
-            // DexlNumLbl
+            // DexNumLbl
             // 
-            this.DexlNumLbl.AutoSize = true;
-            this.DexlNumLbl.Location = new System.Drawing.Point(10, 75);
-            this.DexlNumLbl.Name = "DexlNumLbl";
-            this.DexlNumLbl.Size = new System.Drawing.Size(46, 13);
-            this.DexlNumLbl.TabIndex = 181;
-            this.DexlNumLbl.Text = "National";
+            this.DexNumLbl.AutoSize = true;
+            this.DexNumLbl.Location = new System.Drawing.Point(10, 75);
+            this.DexNumLbl.Name = "DexNumLbl";
+            this.DexNumLbl.Size = new System.Drawing.Size(46, 13);
+            this.DexNumLbl.TabIndex = 181;
+            this.DexNumLbl.Text = "National";
             // 
             // GameNumLbl
             // 

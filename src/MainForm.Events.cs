@@ -93,11 +93,11 @@ namespace YAPE
         }
 
         /// <summary>
-        /// Handles the Click event for the closeROMToolStripMenuItem.  Closes any active ROM file.
+        /// Handles the Click event for the CloseRomMenuItem.  Closes any active ROM file.
         /// </summary>
         /// <param name="sender">The sender.</param>
         /// <param name="e">The <see cref="System.EventArgs"/> instance containing the event data.</param>
-        private void closeROMToolStripMenuItem_Click(object sender, EventArgs e)
+        private void CloseRomMenuItem_Click(object sender, EventArgs e)
         {
             DisableControls();
         }
@@ -128,7 +128,7 @@ namespace YAPE
 
         /// <summary>
         /// Handles the SelectedIndexChanged event for the EvolutionsListBox.  If there is an open ROM file, it 
-        /// sets the EvolutionPkmnVal, EvolutionTypeVal, and EvolutionLvlTradeItemVal to the selected evolution in
+        /// sets the EvolutionPkmnVal, EvolutionTypeVal, and the level or item field to the selected evolution in
         /// the list box.  
         /// </summary>
         /// <param name="sender">The sender.</param>
@@ -139,8 +139,8 @@ namespace YAPE
         }
 
         /// <summary>
-        /// Handles the SelectedIndexChanged event for the EvolutionTypeVal.  Updates the label for the
-        /// EvolutionLvlTradeItemVal.
+        /// Handles the SelectedIndexChanged event for the EvolutionTypeVal.  Shows the level or item
+        /// field that the type takes.
         /// </summary>
         /// <param name="sender">The sender.</param>
         /// <param name="e">The <see cref="System.EventArgs"/> instance containing the event data.</param>
@@ -293,7 +293,7 @@ namespace YAPE
         }
 
         /// <summary>
-        /// Handles the CheckedChanged event for the EggHatchSpeedStandard.  Updates either the Egg Hatch Speed or
+        /// Handles the CheckedChanged event for the HatchStandard.  Updates either the Egg Hatch Speed or
         /// custom value depending on context.
         /// </summary>
         /// <param name="sender">The sender.</param>
@@ -304,7 +304,7 @@ namespace YAPE
         }
 
         /// <summary>
-        /// Handles the CheckedChanged event for the EggHatchSpeedCustom.  Updates either the Egg Hatch Speed or
+        /// Handles the CheckedChanged event for the HatchCustom.  Updates either the Egg Hatch Speed or
         /// custom value depending on context.
         /// </summary>
         /// <param name="sender">The sender.</param>

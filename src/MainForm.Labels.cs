@@ -74,7 +74,7 @@ namespace YAPE
 			PkmnSelectGroup.Text = StringResources.MainFormLabels.PkmnSelection;
 			NameSelectLbl.Text = StringResources.MainFormLabels.Name;
 			HoennNumLbl.Text = StringResources.MainFormLabels.HoennNum;
-			DexlNumLbl.Text = StringResources.MainFormLabels.NationalNum;
+			DexNumLbl.Text = StringResources.MainFormLabels.NationalNum;
 			GameNumLbl.Text = StringResources.MainFormLabels.GameNum;
 			EvoTreeLbl.Text = StringResources.MainFormLabels.EvolutionTree;
 			RenamePkmnGroup.Text = StringResources.MainFormLabels.RenamePkmn;

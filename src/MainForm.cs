@@ -217,7 +217,7 @@ namespace YAPE
 		private System.Windows.Forms.Label DexTextP2Val;
 		private System.Windows.Forms.Label DexTextP2Lbl;
 		private System.Windows.Forms.Label DexTextP1Lbl;
-		private System.Windows.Forms.Label DexlNumLbl;
+		private System.Windows.Forms.Label DexNumLbl;
 		private NumericTextBox.NumericTextBox DexNumVal;
 		private NumericTextBox.NumericTextBox HoennNumVal;
 		private System.Windows.Forms.Label HoennNumLbl;
@@ -487,7 +487,7 @@ namespace YAPE
 				{
 					ToolStripMenuItem t = new ToolStripMenuItem(cfgData.LangList[key].Name);
 					t.Tag = key;
-					t.Click += new EventHandler(t_Click_2);
+					t.Click += new EventHandler(LanguageMenuItem_Click);
 					LanguageMenu.DropDownItems.Add(t);
 					if (cfgData.SelectedLang == key)
 					{
@@ -513,7 +513,7 @@ namespace YAPE
 			{
 				ToolStripMenuItem t = new ToolStripMenuItem(CompressFileName(fileName, 30));
 				t.Tag = n;
-				t.Click += new EventHandler(t_Click);
+				t.Click += new EventHandler(RecentFileMenuItem_Click);
 				RecentMenuItem.DropDownItems.Add(t);
 				n++;
 			}
@@ -545,7 +545,7 @@ namespace YAPE
 		/// </summary>
 		/// <param name="sender"></param>
 		/// <param name="e"></param>
-		private void t_Click(object sender, System.EventArgs e)
+		private void RecentFileMenuItem_Click(object sender, System.EventArgs e)
 		{
 			ToolStripItem t = (ToolStripItem)sender;
 			TryLoadROM(cfgData.FileHistory[(int)t.Tag]);
@@ -556,7 +556,7 @@ namespace YAPE
 		/// </summary>
 		/// <param name="sender"></param>
 		/// <param name="e"></param>
-		private void t_Click_2(object sender, System.EventArgs e)
+		private void LanguageMenuItem_Click(object sender, System.EventArgs e)
 		{
 			ToolStripMenuItem t = (ToolStripMenuItem)sender;
 			if (!t.Checked)
