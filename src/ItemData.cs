@@ -1,20 +1,20 @@
 namespace YAPE
 {
 	/// <summary>
-	/// Classifies an item by three flag bytes read together.
+	/// Classifies an item by the low byte of its price, its pocket and its type, read together.
 	/// </summary>
 	internal class ItemData
 	{
 		public const byte EvoTradeItemType = 100;
 
 		public string Name;
-		public byte b0;	// b0 == 52/100/200 && b1 == 1 && b2 == 4; evolution trade item
-		public byte b1;	// b0 == 0/52 && b1 == 1 && b2 == 1; evolution item
-		public byte b2;
+		public byte PriceLow;	// PriceLow == 52/100/200 && Pocket == 1 && Type == 4; evolution trade item
+		public byte Pocket;	// PriceLow == 0/52 && Pocket == 1 && Type == 1; evolution item
+		public byte Type;
 
 		public bool IsEvoItem()
 		{
-			if ((b0 == 0 || b0 == 52) && b1 == 1 && b2 == 1)
+			if ((PriceLow == 0 || PriceLow == 52) && Pocket == 1 && Type == 1)
 			{
 				return true;
 			}
@@ -24,7 +24,7 @@ namespace YAPE
 		public bool IsEvoTradeItem()
 		{
 			// Only the value 100 has a named constant; 52 and 200 are accepted on the same terms.
-			if ((b0 == ItemData.EvoTradeItemType || b0 == 52 || b0 == 200 ) && b1 == 1 && b2 == 4 )
+			if ((PriceLow == ItemData.EvoTradeItemType || PriceLow == 52 || PriceLow == 200 ) && Pocket == 1 && Type == 4 )
 			{
 				return true;
 			}

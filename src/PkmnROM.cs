@@ -814,9 +814,9 @@ namespace YAPE
                 }
                 ItemData item = new ItemData();
                 item.Name = _romData.strMapper.BytesToStr(b, 0);
-                item.b0 = b[16];
-                item.b1 = b[26];
-                item.b2 = b[27];
+                item.PriceLow = b[16];
+                item.Pocket = b[26];
+                item.Type = b[27];
                 lstItems.Add(item);
             }
             return lstItems;        
@@ -968,7 +968,7 @@ namespace YAPE
         /// <returns>A list of integers.</returns>
         private List<int> ReadDexNumbers(BinaryReader r, int offset, int count)
         {
-            List<int> lstSwitches = new List<int>(count);
+            List<int> lstNumbers = new List<int>(count);
 
             // we need to return something that we know we can analyze if we fail read into an array
             if (offset < 0)
@@ -995,9 +995,9 @@ namespace YAPE
                 {
                     break;
                 }
-                lstSwitches.Add(ConversionUtil.BuildUInt16FromBytes(uData[0], uData[1]));
+                lstNumbers.Add(ConversionUtil.BuildUInt16FromBytes(uData[0], uData[1]));
             }
-            return lstSwitches;
+            return lstNumbers;
         }
 
         private void ReadDexData(BinaryReader r, int offset, int count)
