@@ -45,12 +45,12 @@ namespace YAPE
 		private void LoadTMCompat(int index)
 		{
 			//TMs
-			for (int i = 0; i < 50; i++)
+			for (int i = 0; i < TMCompat.NumTMs; i++)
 			{
 				TMCompatListBox.SetItemChecked(i, this.pkmnROM.TMCompatList[index].GetStatusAtIndex(i));
 			}
 			//HMs
-			for (int i = 0; i < 8; i++)
+			for (int i = 0; i < TMCompat.NumHMs; i++)
 			{
 				// HM status is looked up by a 1-based number (1 to 8), while TM status uses a
 				// 0-based index (0 to 49).
@@ -67,13 +67,13 @@ namespace YAPE
 			}
 
 			//TMs
-			for (int i = 0; i < 50; i++)
+			for (int i = 0; i < TMCompat.NumTMs; i++)
 			{
 				bool tmCheckedStatus = TMCompatListBox.GetItemChecked(i);
 				this.pkmnROM.TMCompatList[index].SetStatusAtIndex(i, tmCheckedStatus);
 			}
 			//HMs
-			for (int i = 0; i < 8; i++)
+			for (int i = 0; i < TMCompat.NumHMs; i++)
 			{
 				bool hmCheckedStatus = HMCompatListBox.GetItemChecked(i);
 				this.pkmnROM.TMCompatList[index].SetHMStatus(i + 1, hmCheckedStatus);

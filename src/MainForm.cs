@@ -398,14 +398,14 @@ namespace YAPE
 			MovesSelectVal.Items.AddRange(allMovesNames);
 			TMCompatListBox.Items.Clear();
 			HMCompatListBox.Items.Clear();
-			for (int i = 0; i < 50; i++)
+			for (int i = 0; i < TMCompat.NumTMs; i++)
 			{
 				string m = pkmnROM.AttackNames[(int)pkmnROM.TMData[i]];
 				TMCompatListBox.Items.Add((i + 1).ToString("D2") + " - " + m);
 			}
-			for (int i = 0; i < 8; i++)
+			for (int i = 0; i < TMCompat.NumHMs; i++)
 			{
-				string m = pkmnROM.AttackNames[(int)pkmnROM.TMData[50 + i]];
+				string m = pkmnROM.AttackNames[(int)pkmnROM.TMData[TMCompat.NumTMs + i]];
 				HMCompatListBox.Items.Add((i + 1).ToString("D1") + " - " + m);
 			}
 			if (pkmnROM.PDexFormat != DexFormat.RSE)

@@ -398,7 +398,7 @@ namespace YAPE
         {
             get
             {
-                return 28;
+                return PokemonStats.StructureSize;
             }
         }
 
@@ -700,7 +700,7 @@ namespace YAPE
 
             try
             {
-                _tmData = ReadTMData(reader, TMDataOffset, 50);
+                _tmData = ReadTMData(reader, TMDataOffset, TMCompat.NumTMs);
             }
             catch (Exception)
             {
@@ -708,7 +708,7 @@ namespace YAPE
                 throw new RomIOException(ROMErr.RomFormatError, ErrCategory.TMData);
             }
 
-            if (_tmData == null || _tmData.Count != 50 + 8)
+            if (_tmData == null || _tmData.Count != TMCompat.NumTMs + TMCompat.NumHMs)
             {
                 reader.Close();
                 throw new RomIOException(ROMErr.RomFormatError, ErrCategory.TMData);
@@ -1177,7 +1177,7 @@ namespace YAPE
             {
                 try
                 {
-                    b = r.ReadBytes(8);
+                    b = r.ReadBytes(TMCompat.DataSize);
                 }
                 catch(Exception)
                 {
@@ -1230,7 +1230,7 @@ namespace YAPE
                     throw new RomIOException(ROMErr.RomFormatError, ErrCategory.TMData);
                 lst_tmd.Add(move);
             }
-            for (int i = 0; i < 8; i++)
+            for (int i = 0; i < TMCompat.NumHMs; i++)
             {
                 lst_tmd.Add(GetHMData(i));
             }
@@ -1267,7 +1267,7 @@ namespace YAPE
             {
                 try
                 {
-                    b = r.ReadBytes(40);
+                    b = r.ReadBytes(Evolutions.DataSize);
                 }
                 catch (Exception)
                 {

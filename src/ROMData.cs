@@ -51,6 +51,6 @@ namespace YAPE
         public int MaxMovesLearned = -1;
         public int MaxDexText = -1;
         public DexFormat PDexFormat = (DexFormat)(-1);
-        public ushort[] HMData = new ushort[8];
+        public ushort[] HMData = new ushort[TMCompat.NumHMs];
     }
 }

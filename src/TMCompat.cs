@@ -63,7 +63,7 @@ namespace YAPE
 			hm--;
 			// HMs follow the 50 TMs, so HM 1 maps to bit 50 (byte 6, bit 2) and HM 8 to bit 57
 			// (byte 7, bit 1).
-			hm += 50;
+			hm += NumTMs;
 			return (((_data[hm / 8] >> (hm % 8)) & 1) == 1);
 		}
 
@@ -74,7 +74,7 @@ namespace YAPE
 				throw new ArgumentException();
 			}
 			hm--;
-			hm += 50;
+			hm += NumTMs;
 			if (set)
 			{
 				_data[hm / 8] |= (byte)(1 << (hm % 8));
