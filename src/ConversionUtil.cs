@@ -38,8 +38,7 @@ namespace YAPE
             // Only the low three bytes form the result, so the returned value is an offset into
             // the image with the 0x08 top byte removed. Bytes 0x00, 0x12, 0x34, 0x08 give
             // 0x341200.
-            int address = 0;
-            address = data[offset]; // should assign directly, either way
+            int address = data[offset];
             address += data[offset + 1] * 256;
             address += data[offset + 2] * 65536;
 

@@ -69,14 +69,12 @@ namespace YAPE
 			//TMs
 			for (int i = 0; i < TMCompat.NumTMs; i++)
 			{
-				bool tmCheckedStatus = TMCompatListBox.GetItemChecked(i);
-				this.pkmnROM.TMCompatList[index].SetStatusAtIndex(i, tmCheckedStatus);
+				this.pkmnROM.TMCompatList[index].SetStatusAtIndex(i, TMCompatListBox.GetItemChecked(i));
 			}
 			//HMs
 			for (int i = 0; i < TMCompat.NumHMs; i++)
 			{
-				bool hmCheckedStatus = HMCompatListBox.GetItemChecked(i);
-				this.pkmnROM.TMCompatList[index].SetHMStatus(i + 1, hmCheckedStatus);
+				this.pkmnROM.TMCompatList[index].SetHMStatus(i + 1, HMCompatListBox.GetItemChecked(i));
 			}
 		}
 
@@ -84,7 +82,7 @@ namespace YAPE
 		{
 			// The creature index is NumValue - 1, so the totals update only when NumValue is at
 			// least 1.
-			if ((int) (GameNumVal.NumValue - 1) >= 0)
+			if (GameNumVal.NumValue - 1 >= 0)
 			{
 				this.UsableHMsVal.Text = HMCompatListBox.CheckedIndices.Count.ToString();
 				this.UsableTMsVal.Text = TMCompatListBox.CheckedIndices.Count.ToString();

@@ -400,12 +400,12 @@ namespace YAPE
 			HMCompatListBox.Items.Clear();
 			for (int i = 0; i < TMCompat.NumTMs; i++)
 			{
-				string m = pkmnROM.AttackNames[(int)pkmnROM.TMData[i]];
+				string m = pkmnROM.AttackNames[pkmnROM.TMData[i]];
 				TMCompatListBox.Items.Add((i + 1).ToString("D2") + " - " + m);
 			}
 			for (int i = 0; i < TMCompat.NumHMs; i++)
 			{
-				string m = pkmnROM.AttackNames[(int)pkmnROM.TMData[TMCompat.NumTMs + i]];
+				string m = pkmnROM.AttackNames[pkmnROM.TMData[TMCompat.NumTMs + i]];
 				HMCompatListBox.Items.Add((i + 1).ToString("D1") + " - " + m);
 			}
 			if (pkmnROM.PDexFormat != DexFormat.RSE)
@@ -672,8 +672,7 @@ namespace YAPE
 		/// <returns></returns>
 		private PkmnROM LoadROMConfig()
 		{
-			PkmnROM tempRom = new PkmnROM(cfgData.AdvancedEvoCheck);
-			return tempRom;
+			return new PkmnROM(cfgData.AdvancedEvoCheck);
 		}
 
 		/// <summary>

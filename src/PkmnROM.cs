@@ -944,7 +944,7 @@ namespace YAPE
             {
                 return null;
             }
-            byte[] bAddr = new byte[4];
+            byte[] bAddr;
 
             for (int i = 0; i < count; i++)
             {
@@ -983,7 +983,7 @@ namespace YAPE
             {
                 return null;
             }
-            byte[] uData = new byte[2];
+            byte[] uData;
 
             for (int i = 0; i < count; i++)
             {
@@ -1017,7 +1017,7 @@ namespace YAPE
             }
 
             DexData dex = new DexData(PDexFormat, _romData.strMapper);
-            byte[] b = new byte[dex.EntrySize];
+            byte[] b;
 
             _mainDexData = new List<DexData>(count);
             for (int i = 0; i < count; i++)
@@ -1102,7 +1102,7 @@ namespace YAPE
             _learnedMovesOffset = lstAddresses[0]; // stored for possible modification during Write
             MovesList ml = new MovesList(count);
             LearnedMove lm;
-            byte[] uData = new byte[2];
+            byte[] uData;
             int index = 0;
             foreach (int currAddr in lstAddresses)
             {
@@ -1171,7 +1171,7 @@ namespace YAPE
 
             List<TMCompat> lst_tmc = new List<TMCompat>(count);
             TMCompat tmc;
-            byte[] b = new byte[8];
+            byte[] b;
 
             for (int i = 0; i < count; i++)
             {
@@ -1212,7 +1212,7 @@ namespace YAPE
             }
 
             List<ushort> lst_tmd = new List<ushort>(count);
-            byte[] b = new byte[2];
+            byte[] b;
             ushort move;
 
             for (int i = 0; i < count; i++)
@@ -1260,7 +1260,7 @@ namespace YAPE
             }
 
             List<Evolutions> lstEvo = new List<Evolutions>(count);
-            byte[] b = new byte[40];
+            byte[] b;
             Evolutions evo;
 
             for (int i = 0; i < count; i++)

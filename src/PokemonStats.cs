@@ -489,7 +489,7 @@ namespace YAPE
             // Color is stored whole, so a value above 15 set through the property would reach into
             // bits 4 to 7 and, with FaceLeft, could overlap the facing bit.
             data[offset + 25] = this.Color;
-            if (this.FaceLeft == true)
+            if (this.FaceLeft)
             {
                 // Adding 0x80 sets bit 7 only while Color is below 0x80, which holds for any
                 // colour read back through FromByteArray's four-bit mask.
