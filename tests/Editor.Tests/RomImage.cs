@@ -12,7 +12,7 @@ namespace Editor.Tests
     /// </summary>
     internal static class RomImage
     {
-        /// <summary>Start of the learned moves lists and of the Pokédex texts, per ROM code (FACTS.md).</summary>
+        /// <summary>Start of the learned moves lists and of the Pokédex texts, per ROM code, from the public disassemblies' symbol files.</summary>
         private static readonly Dictionary<string, int[]> Blocks = new Dictionary<string, int[]>
         {
             { "AXVE", new[] { 0x201928, 0x3A05F9 } },
